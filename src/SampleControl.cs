@@ -50,10 +50,10 @@ namespace ComponentOwl.Samples
             this.contentControl.Bounds = new Rectangle(location, this.contentSize);
         }
 
-        protected override void OnVisibleChanged(EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
-            base.OnVisibleChanged(e);
-            if (this.Visible && this.sampleControl != null)
+            base.OnLoad(e);
+            if (this.sampleControl != null)
                 this.sampleControl.Select();
         }
     }

@@ -107,6 +107,13 @@ namespace ComponentOwl.BetterSplitButton
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            // Some runtimes click on the release of Space alone.
+            if (!(this.BlockEnterAndSpaceBar && e.KeyCode == Keys.Space))
+                base.OnKeyUp(e);
+        }
+
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
