@@ -182,15 +182,9 @@ namespace ComponentOwl.BetterSplitButton
                     ButtonRenderer.DrawButton(graphics, hotRectangle, this.isPressed ? PushButtonState.Pressed : PushButtonState.Hot);
             }
 
-            if (this.splitSize > 0)
-            {
-                using (Pen pen = new Pen(lineColor))
-                    graphics.DrawLine(pen, this.SplitRectangle.X, 4, this.SplitRectangle.X, this.Height - 5);
-            }
-
             PaintButtonPart(graphics);
             if (this.splitSize > 0)
-                PaintSplitPart(graphics);
+                PaintSplitPart(graphics, lineColor);
         }
 
         private void PaintButtonPart(Graphics graphics)
@@ -208,9 +202,11 @@ namespace ComponentOwl.BetterSplitButton
                 ControlPaint.DrawFocusRectangle(graphics, content);
         }
 
-        private void PaintSplitPart(Graphics graphics)
+        private void PaintSplitPart(Graphics graphics, Color lineColor)
         {
             Rectangle split = this.SplitRectangle;
+            using (Pen pen = new Pen(lineColor))
+                graphics.DrawLine(pen, split.X, 4, split.X, this.Height - 5);
 
             if (this.splitImageList != null && this.splitImageList.Images.Count > 0)
             {
