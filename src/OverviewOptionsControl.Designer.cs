@@ -110,6 +110,13 @@ namespace ComponentOwl.BetterSplitButton.Samples.CSharp
 			if (disposing && (components != null))
 				components.Dispose();
 
+			if (disposing)
+			{
+				this.splitImageList.Dispose();
+				this.backgroundImageEnabled.Dispose();
+				this.backgroundImageDisabled.Dispose();
+			}
+
 			base.Dispose(disposing);
 		}
 

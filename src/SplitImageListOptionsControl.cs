@@ -134,6 +134,11 @@ namespace ComponentOwl.BetterSplitButton.Samples.CSharp
                 components.Dispose();
             }
 
+            if (disposing)
+            {
+                splitImageList.Dispose();
+            }
+
             base.Dispose(disposing);
         }
 

@@ -283,6 +283,13 @@ namespace ComponentOwl.BetterSplitButton.Samples.CSharp
                 components.Dispose();
             }
 
+            if ( disposing && ( splitImageList != null ) )
+            {
+                splitImageList.Dispose();
+                buttonImageEnabled.Dispose();
+                buttonImageDisabled.Dispose();
+            }
+
             base.Dispose( disposing );
         }
 
