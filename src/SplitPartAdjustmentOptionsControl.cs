@@ -4,7 +4,7 @@ namespace ComponentOwl.BetterSplitButton.Samples.CSharp
     using System.Windows.Forms;
 
     /// <summary>
-    /// Contrl implements sample app settings panel.
+    /// Control implements sample app settings panel.
     /// </summary>
     [ToolboxItem(false)]
     internal sealed class SplitPartAdjustmentOptionsControl : UserControl
