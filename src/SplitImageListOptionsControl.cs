@@ -74,7 +74,7 @@ namespace ComponentOwl.BetterSplitButton.Samples.CSharp
         {
             this.splitButton = splitButton;
 
-            Assembly thisImplementingAssembly = Assembly.GetExecutingAssembly();
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
 
             // 32-bit depth keeps the alpha channel of the PNG images.
             splitImageList = new ImageList
@@ -87,12 +87,12 @@ namespace ComponentOwl.BetterSplitButton.Samples.CSharp
             // the order of the constants above, so reordering the calls changes which index holds
             // which image. Each name must match an embedded resource exactly;
             // GetManifestResourceStream returns null for an unknown name.
-            splitImageList.Images.Add(Image.FromStream(thisImplementingAssembly.GetManifestResourceStream(PathStateButtonNormal)));
-            splitImageList.Images.Add(Image.FromStream(thisImplementingAssembly.GetManifestResourceStream(PathStateButtonHot)));
-            splitImageList.Images.Add(Image.FromStream(thisImplementingAssembly.GetManifestResourceStream(PathStateButtonPressed)));
-            splitImageList.Images.Add(Image.FromStream(thisImplementingAssembly.GetManifestResourceStream(PathStateSplitHot)));
-            splitImageList.Images.Add(Image.FromStream(thisImplementingAssembly.GetManifestResourceStream(PathStateSplitPressed)));
-            splitImageList.Images.Add(Image.FromStream(thisImplementingAssembly.GetManifestResourceStream(PathStateButtonDisabled)));
+            splitImageList.Images.Add(Image.FromStream(executingAssembly.GetManifestResourceStream(PathStateButtonNormal)));
+            splitImageList.Images.Add(Image.FromStream(executingAssembly.GetManifestResourceStream(PathStateButtonHot)));
+            splitImageList.Images.Add(Image.FromStream(executingAssembly.GetManifestResourceStream(PathStateButtonPressed)));
+            splitImageList.Images.Add(Image.FromStream(executingAssembly.GetManifestResourceStream(PathStateSplitHot)));
+            splitImageList.Images.Add(Image.FromStream(executingAssembly.GetManifestResourceStream(PathStateSplitPressed)));
+            splitImageList.Images.Add(Image.FromStream(executingAssembly.GetManifestResourceStream(PathStateButtonDisabled)));
 
             // Must run before the defaults below, because the check boxes only exist after this
             // call.
