@@ -307,10 +307,10 @@ namespace ComponentOwl.BetterSplitButton.Samples.CSharp
             splitButton.TextAlign = CurrentTextAlignment;
             splitButton.ImageAlign = CurrentImageAlignment;
             // A null image list removes the picture from the split part.
-            splitButton.SplitImageList = ( CurrentShowSplitPartImage == true ) ? splitImageList : null;
+            splitButton.SplitImageList = CurrentShowSplitPartImage ? splitImageList : null;
 
             // The enabled flag also picks which of the two loaded images the button shows.
-            if ( CurrentEnabled == true )            
+            if ( CurrentEnabled )            
             {                
                 splitButton.Enabled = true;
                 splitButton.Image = buttonImageEnabled;            
